@@ -10,8 +10,8 @@ internal sealed class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.TextWindow.Write((Microsoft.SmallBasic.Library.Primitive)"Please enter number : ");
         num1 = Microsoft.SmallBasic.Library.TextWindow.Read();
         Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"The number you entered is " + num1);
-        // For 1 this message is printed, and the closing test prints a second, similar one.
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(num1 == (Microsoft.SmallBasic.Library.Primitive)1d)) {
+        // For 1 or less (text reads as 0) this message is printed, and the closing test prints a second, similar one.
+        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(num1 <= (Microsoft.SmallBasic.Library.Primitive)1d)) {
             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"The number you entered is not prime number");
             isprime = (Microsoft.SmallBasic.Library.Primitive)0d;
         }
